@@ -1,0 +1,2 @@
+// Plain stand-in for the Unity engine, which can't be had here.
+namespace UnityEngine { }
